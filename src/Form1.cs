@@ -245,7 +245,7 @@ namespace DMX
                 // Returns without waiting for the write to finish. At 250000 baud with 11 bits per
                 // byte (start, 8 data, 2 stop), 513 bytes take 5643 bits, about 22.6 ms, which
                 // fits inside one 50 ms tick of timer2.
-                serialPort.BaseStream.BeginWrite(dmx_buf, 0, DMX_LEN, null, null);                  // Non-Blocking
+                serialPort.BaseStream.BeginWrite(dmx_buf, 0, DMX_LEN, serialPort.BaseStream.EndWrite, null);  // Non-Blocking
             }
             catch (TimeoutException)
             {
