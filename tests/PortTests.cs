@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using Timer = System.Windows.Forms.Timer;
 
 namespace DMX.Tests
 {
@@ -68,8 +69,8 @@ namespace DMX.Tests
             Assert.False(Get<CheckBox>("cbSEND_EN").Enabled);
             Assert.False(Get<CheckBox>("AUTO_DMX").Enabled);
             Assert.False(Get<CheckBox>("TX_RX").Enabled);
-            Assert.False(Get<System.Windows.Forms.Timer>("timer1").Enabled);
-            Assert.False(Get<System.Windows.Forms.Timer>("timer2").Enabled);
+            Assert.False(Get<Timer>("timer1").Enabled);
+            Assert.False(Get<Timer>("timer2").Enabled);
             Assert.True(Get<Button>("btPortOpen").Enabled);
             Received(100);
             Assert.Empty(Received(200));
@@ -92,18 +93,18 @@ namespace DMX.Tests
         public void ModeSwitch_SendModeStartsOutput_ReceiveModeStartsTheDisplay()
         {
             OpenPort();
-            Assert.True(Get<System.Windows.Forms.Timer>("timer1").Enabled);
+            Assert.True(Get<Timer>("timer1").Enabled);
 
             Get<CheckBox>("TX_RX").Checked = true;
             Assert.All(Sliders, bar => Assert.True(bar.Enabled));
             Assert.True(Get<CheckBox>("cbSEND_EN").Checked);
-            Assert.True(Get<System.Windows.Forms.Timer>("timer2").Enabled);
-            Assert.False(Get<System.Windows.Forms.Timer>("timer1").Enabled);
+            Assert.True(Get<Timer>("timer2").Enabled);
+            Assert.False(Get<Timer>("timer1").Enabled);
 
             Get<CheckBox>("TX_RX").Checked = false;
             Received(100);
             Assert.All(Sliders, bar => Assert.False(bar.Enabled));
-            Assert.True(Get<System.Windows.Forms.Timer>("timer1").Enabled);
+            Assert.True(Get<Timer>("timer1").Enabled);
             Assert.Empty(Received(200));
         }
 
@@ -133,7 +134,7 @@ namespace DMX.Tests
             Get<CheckBox>("cbSEND_EN").Checked = false;
             Get<CheckBox>("AUTO_DMX").Checked = true;
             Assert.True(Get<CheckBox>("cbSEND_EN").Checked);
-            Assert.True(Get<System.Windows.Forms.Timer>("timer2").Enabled);
+            Assert.True(Get<Timer>("timer2").Enabled);
 
             // Stops the timer so that each tick is the test's own.
             Get<CheckBox>("cbSEND_EN").Checked = false;
@@ -157,7 +158,7 @@ namespace DMX.Tests
             for (int i = 0; i < count; i++)
             {
                 int before = master.Value;
-                tick.Invoke(form, new object[] { Get<System.Windows.Forms.Timer>("timer2"), EventArgs.Empty });
+                tick.Invoke(form, new object[] { Get<Timer>("timer2"), EventArgs.Empty });
                 byte[] frame = Received(60);
                 levels[i] = master.Value;
 
