@@ -5,7 +5,6 @@
  * call that succeeds, passes through unchanged. */
 #define _GNU_SOURCE
 #include <dlfcn.h>
-#include <errno.h>
 #include <stdarg.h>
 #include <string.h>
 #include <sys/ioctl.h>
