@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
 using System.Threading;
 
 namespace DMX
@@ -55,6 +56,9 @@ namespace DMX
         {
             this.Close();
         }
+        // The two events may run at once on separate threads; one at a time keeps a break's
+        // index reset from being lost under a running read.
+        [MethodImpl(MethodImplOptions.Synchronized)]
         private void SerialPort_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
         {
             System.IO.Ports.SerialPort sp = (System.IO.Ports.SerialPort)sender;
@@ -77,6 +81,7 @@ namespace DMX
             }
         }
 
+        [MethodImpl(MethodImplOptions.Synchronized)]
         private void SerialPort_PinChanged(object sender, System.IO.Ports.SerialPinChangedEventArgs e)
         {
             if (e.EventType == System.IO.Ports.SerialPinChange.Break)
@@ -104,7 +109,9 @@ namespace DMX
                 serialPort.Open();
 
                 // Handlers are attached after Open so no event can arrive before the port settings
-                // are in place.
+                // are in place; those of an earlier open are taken off first so each runs once.
+                serialPort.DataReceived -= new System.IO.Ports.SerialDataReceivedEventHandler(SerialPort_DataReceived);
+                serialPort.PinChanged -= new System.IO.Ports.SerialPinChangedEventHandler(SerialPort_PinChanged);
                 serialPort.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(SerialPort_DataReceived);
                 serialPort.PinChanged += new System.IO.Ports.SerialPinChangedEventHandler(SerialPort_PinChanged);
 

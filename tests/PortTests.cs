@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 using System.IO.Ports;
 using System.Linq;
@@ -74,6 +75,19 @@ namespace DMX.Tests
             Assert.True(Get<Button>("btPortOpen").Enabled);
             Received(100);
             Assert.Empty(Received(200));
+        }
+
+        [Fact]
+        public void Reopen_HandlesEachEventOnce()
+        {
+            OpenPort();
+            Get<Button>("btPortClose").PerformClick();
+            OpenPort();
+
+            var port = Get<SerialPort>("serialPort");
+            var events = (EventHandlerList)typeof(Component).GetProperty("Events", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(port);
+            foreach (string key in new[] { "data_received", "pin_changed" })
+                Assert.Single(events[typeof(SerialPort).GetField(key, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(port)].GetInvocationList());
         }
 
         [Fact]
