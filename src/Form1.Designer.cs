@@ -1086,7 +1086,7 @@ namespace DMX
             this.BAR20.Size = new System.Drawing.Size(26, 122);
             this.BAR20.TabIndex = 16;
             this.BAR20.TickStyle = System.Windows.Forms.TickStyle.None;
-            this.BAR20.Scroll += new System.EventHandler(this.trackBar5_Scroll);
+            this.BAR20.Scroll += new System.EventHandler(this.BAR20_Scroll);
             // 
             // BAR19
             // 
@@ -1100,7 +1100,7 @@ namespace DMX
             this.BAR19.Size = new System.Drawing.Size(26, 122);
             this.BAR19.TabIndex = 16;
             this.BAR19.TickStyle = System.Windows.Forms.TickStyle.None;
-            this.BAR19.Scroll += new System.EventHandler(this.trackBar4_Scroll);
+            this.BAR19.Scroll += new System.EventHandler(this.BAR19_Scroll);
             // 
             // BAR18
             // 
@@ -1114,7 +1114,7 @@ namespace DMX
             this.BAR18.Size = new System.Drawing.Size(26, 122);
             this.BAR18.TabIndex = 16;
             this.BAR18.TickStyle = System.Windows.Forms.TickStyle.None;
-            this.BAR18.Scroll += new System.EventHandler(this.trackBar2_Scroll);
+            this.BAR18.Scroll += new System.EventHandler(this.BAR18_Scroll);
             // 
             // BAR17
             // 
@@ -1128,7 +1128,7 @@ namespace DMX
             this.BAR17.Size = new System.Drawing.Size(26, 122);
             this.BAR17.TabIndex = 16;
             this.BAR17.TickStyle = System.Windows.Forms.TickStyle.None;
-            this.BAR17.Scroll += new System.EventHandler(this.trackBar1_Scroll);
+            this.BAR17.Scroll += new System.EventHandler(this.BAR17_Scroll);
             // 
             // label15
             // 

@@ -461,25 +461,25 @@ namespace DMX
             CH_16.Text = BAR16.Value.ToString();
         }
 
-        private void trackBar1_Scroll(object sender, EventArgs e)
+        private void BAR17_Scroll(object sender, EventArgs e)
         {
             dmx_buf[BAR_CH.Value + 16] = (byte)BAR17.Value;
             CH_17.Text = BAR17.Value.ToString();
         }
 
-        private void trackBar2_Scroll(object sender, EventArgs e)
+        private void BAR18_Scroll(object sender, EventArgs e)
         {
             dmx_buf[BAR_CH.Value + 17] = (byte)BAR18.Value;
             CH_18.Text = BAR18.Value.ToString();
         }
 
-        private void trackBar4_Scroll(object sender, EventArgs e)
+        private void BAR19_Scroll(object sender, EventArgs e)
         {
             dmx_buf[BAR_CH.Value + 18] = (byte)BAR19.Value;
             CH_19.Text = BAR19.Value.ToString();
         }
 
-        private void trackBar5_Scroll(object sender, EventArgs e)
+        private void BAR20_Scroll(object sender, EventArgs e)
         {
             dmx_buf[BAR_CH.Value + 19] = (byte)BAR20.Value;
             CH_20.Text = BAR20.Value.ToString();
