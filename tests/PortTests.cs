@@ -12,7 +12,7 @@ using Timer = System.Windows.Forms.Timer;
 
 namespace DMX.Tests
 {
-    /// <summary>The jobs on the port, through the stand-in cable and its device end.</summary>
+    /// <summary>What runs on the port, through the stand-in cable and its device end.</summary>
     public class PortTests : PortHarness
     {
         const int DMX_LEN = 513;

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace DMX.Tests
 {
-    /// <summary>The jobs that need no port: start, exit, the sliders and the channel window.</summary>
+    /// <summary>What needs no port: start, exit, the sliders and the channel window.</summary>
     public class WindowTests : FormHarness
     {
         [Fact]
